@@ -1,0 +1,47 @@
+using UnityEngine;
+
+public partial class dddkkk : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        mouse();
+        // Drag along Y tilts around the x axis and drag along X turns around the y axis.
+        transform.Rotate(UpMousePositionY * Speed, UpMousePositionX * Speed, 0);
+    }
+    private void mouse()
+    {
+        if (Input.GetMouseButtonDown(1))
+        {
+            mouseButton = 1;
+            mousePositionX = Input.mousePosition.x;
+            mousePositionY = Input.mousePosition.y;
+            
+        }
+        if (Input.GetMouseButtonUp(1))
+        {
+            mouseButton = 0;
+        }
+        if (mouseButton == 1)
+        {
+            // Uses the change since last frame, not since the press, so rotation stops when the
+            // mouse stops even while the button is held.
+            UpMousePositionX = (Input.mousePosition.x - mousePositionX)*Time.deltaTime;
+            UpMousePositionY = (Input.mousePosition.y - mousePositionY)*Time.deltaTime;
+            mousePositionX = Input.mousePosition.x;
+            mousePositionY = Input.mousePosition.y;
+        }
+        else
+        {
+            // Zeroed when the button is up so the view stops turning at once.
+            UpMousePositionX = 0;
+            UpMousePositionY = 0;
+        }
+    }
+}
