@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class create : MonoBehaviour
 {
+    public GameObject farm;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class createFramemove : MonoBehaviour
 {
+    public GameObject bar;
+    public float yPosition;
+
     void Start()
     {
         // Starts hidden until Open is called.

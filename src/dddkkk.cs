@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class dddkkk : MonoBehaviour
 {
+    public float Speed;
+    int mouseButton;
+    float mousePositionX, mousePositionY, UpMousePositionX, UpMousePositionY;
+
     // Start is called before the first frame update
     void Start()
     {

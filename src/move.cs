@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class move : MonoBehaviour
 {
+    float moveSpeed;
+    public float JumpSpeed;
+    Rigidbody _rigidbody;
+
     public move()
     {
         moveSpeed = 10f;
