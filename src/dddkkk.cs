@@ -36,8 +36,8 @@ public partial class dddkkk : MonoBehaviour
         {
             // Uses the change since last frame, not since the press, so rotation stops when the
             // mouse stops even while the button is held.
-            UpMousePositionX = (Input.mousePosition.x - mousePositionX)*Time.deltaTime;
-            UpMousePositionY = (Input.mousePosition.y - mousePositionY)*Time.deltaTime;
+            UpMousePositionX = Input.mousePosition.x - mousePositionX;
+            UpMousePositionY = Input.mousePosition.y - mousePositionY;
             mousePositionX = Input.mousePosition.x;
             mousePositionY = Input.mousePosition.y;
         }

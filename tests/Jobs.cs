@@ -27,10 +27,10 @@ public class Jobs
     {
         scene.Play("Mouse1 mouse 0 0");
         scene.Play("Mouse1 mouse 20 10");
-        Assert.Equal(new Vector3(10, 20, 0), scene.view.transform.eulerAngles);
+        Assert.Equal(new Vector3(20, 40, 0), scene.view.transform.eulerAngles);
         scene.Play("Mouse1 mouse 20 10");
         scene.Play("mouse 50 50");
-        Assert.Equal(new Vector3(10, 20, 0), scene.view.transform.eulerAngles);
+        Assert.Equal(new Vector3(20, 40, 0), scene.view.transform.eulerAngles);
     }
 
     [Fact]
