@@ -12,7 +12,7 @@ public class Scene
     {
         player.AddComponent<Rigidbody>();
         player.AddComponent<move>().JumpSpeed = 5;
-        view.AddComponent<dddkkk>().Speed = 2;
+        view.AddComponent<mouseLook>().Speed = 2;
         scrollbar.AddComponent<Scrollbar>();
         scrollbar.AddComponent<createFarmScrallbar>().Speed = 200;
         createFramemove frame = panel.AddComponent<createFramemove>();
@@ -54,7 +54,7 @@ public class Scene
             }
         }
         player.GetComponent<move>().Frame();
-        view.GetComponent<dddkkk>().Frame();
+        view.GetComponent<mouseLook>().Frame();
         panel.GetComponent<createFramemove>().Frame();
     }
 
