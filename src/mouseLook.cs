@@ -4,7 +4,7 @@ public partial class mouseLook : MonoBehaviour
 {
     public float Speed;
     int mouseButton;
-    float mousePositionX, mousePositionY, UpMousePositionX, UpMousePositionY;
+    float mousePositionX, mousePositionY, mouseDeltaX, mouseDeltaY;
 
     // Start is called before the first frame update
     void Start()
@@ -17,7 +17,7 @@ public partial class mouseLook : MonoBehaviour
     {
         mouse();
         // Drag along Y tilts around the x axis and drag along X turns around the y axis.
-        transform.Rotate(UpMousePositionY * Speed, UpMousePositionX * Speed, 0);
+        transform.Rotate(mouseDeltaY * Speed, mouseDeltaX * Speed, 0);
     }
     private void mouse()
     {
@@ -36,16 +36,16 @@ public partial class mouseLook : MonoBehaviour
         {
             // Uses the change since last frame, not since the press, so rotation stops when the
             // mouse stops even while the button is held.
-            UpMousePositionX = Input.mousePosition.x - mousePositionX;
-            UpMousePositionY = Input.mousePosition.y - mousePositionY;
+            mouseDeltaX = Input.mousePosition.x - mousePositionX;
+            mouseDeltaY = Input.mousePosition.y - mousePositionY;
             mousePositionX = Input.mousePosition.x;
             mousePositionY = Input.mousePosition.y;
         }
         else
         {
             // Zeroed when the button is up so the view stops turning at once.
-            UpMousePositionX = 0;
-            UpMousePositionY = 0;
+            mouseDeltaX = 0;
+            mouseDeltaY = 0;
         }
     }
 }
