@@ -2,14 +2,9 @@ using UnityEngine;
 
 public partial class move : MonoBehaviour
 {
-    float moveSpeed;
+    float moveSpeed = 10f;
     public float JumpSpeed;
     Rigidbody _rigidbody;
-
-    public move()
-    {
-        moveSpeed = 10f;
-    }
 
     // Start is called before the first frame update
     void Start()
