@@ -23,8 +23,7 @@ public partial class createFramemove : MonoBehaviour
     {
         // Translates by the difference so the panel lands at y exactly, whatever its current
         // height.
-        float b = y - transform.position.y;
-        transform.Translate(0.0f, b, 0f);
+        transform.Translate(0.0f, y - transform.position.y, 0f);
     }
     public void Open() {
        gameObject.SetActive(true);
