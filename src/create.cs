@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class create : MonoBehaviour
+public class create : MonoBehaviour
 {
     public GameObject farm;
 

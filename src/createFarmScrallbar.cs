@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class createFarmScrallbar : MonoBehaviour
+public class createFarmScrallbar : MonoBehaviour
 {
     Scrollbar bar;
     public float valuee;

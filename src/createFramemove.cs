@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public partial class createFramemove : MonoBehaviour
+public class createFramemove : MonoBehaviour
 {
     public GameObject bar;
     public float yPosition;

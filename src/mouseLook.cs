@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class mouseLook : MonoBehaviour
+public class mouseLook : MonoBehaviour
 {
     public float Speed;
     int mouseButton;
